@@ -87,6 +87,14 @@ namespace CyberpunkHairstyleGUI
                         match = 0;
                         fromEnumerator.Reset();
                         fromEnumerator.MoveNext();
+
+                        // The byte that broke the match may start a new one.
+                        if (data == fromEnumerator.Current)
+                        {
+                            fromEnumerator.MoveNext();
+                            match = 1;
+                            continue;
+                        }
                     }
 
                     yield return data;
