@@ -81,20 +81,20 @@ namespace CyberpunkHairstyleGUI
                     // input bytes are dropped.
                     if (match != 0)
                     {
-                        // no match, yield!
-                        foreach (var takeCb in from.Take(match))
-                            yield return takeCb;
-                        match = 0;
-                        fromEnumerator.Reset();
-                        fromEnumerator.MoveNext();
+                        // no match, yield! Its later bytes and the byte that broke it may start a
+                        // new match, so only the bytes before that start are written back.
+                        var pending = from.Take(match).Append(data).ToArray();
+                        var start = 1;
+                        while (start < pending.Length && !pending.Skip(start).SequenceEqual(from.Take(pending.Length - start)))
+                            start++;
 
-                        // The byte that broke the match may start a new one.
-                        if (data == fromEnumerator.Current)
-                        {
+                        foreach (var takeCb in pending.Take(start))
+                            yield return takeCb;
+                        match = pending.Length - start;
+                        fromEnumerator.Reset();
+                        for (var i = 0; i <= match; i++)
                             fromEnumerator.MoveNext();
-                            match = 1;
-                            continue;
-                        }
+                        continue;
                     }
 
                     yield return data;

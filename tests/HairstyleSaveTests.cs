@@ -75,6 +75,12 @@ namespace CyberpunkHairstyleGUI.Tests
             var male = new MaleHairstyles().styles["Style01"].HexValue;
             var save = new byte[] { 0x58, 0x58, 0x3e, 0x5a, 0x10, 0xc1, 0x06, 0x93, 0x6d };
             Assert.Equal(new byte[] { 0x58 }.Concat(male), Rewrite(save, Tuple.Create(female, male)));
+
+            // So is a pattern that starts inside a broken match: e3 bd e3 bd e3 53 ... holds
+            // female Style 27 from its third byte.
+            var style27 = new FemaleHairstyles().styles["Style27"].HexValue;
+            save = new byte[] { 0xe3, 0xbd }.Concat(style27).ToArray();
+            Assert.Equal(new byte[] { 0xe3, 0xbd }.Concat(male), Rewrite(save, Tuple.Create(style27, male)));
         }
     }
 }
