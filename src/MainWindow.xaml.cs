@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows;
-using CyberpunkHairstyleGUI;
 using Microsoft.Win32;
 
 namespace CyberpunkHairstyleGUI
